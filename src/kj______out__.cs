@@ -62,6 +62,7 @@ namespace mokuai_out
                                     T changedItem = 数列[e.NewIndex];
                                     ListViewItem existing = 图标列表框.Items[e.NewIndex];
                                     string newText = changedItem.ToString();
+                                    existing.Tag = changedItem;
                                     if (existing.SubItems[0].Text != newText)
                                     {
                                         existing.SubItems[0].Text = newText;
