@@ -36,6 +36,9 @@ namespace mokuai_out
                     {
                         Application.DoEvents();
                         if (方法_返回是否中止_null不中止?.Invoke() ?? false) return;
+                        // 列表框与数列不一致时（如中止时跳过了改动），按索引改动会错位，改为完整重载
+                        int 改动前项数 = 数列.Count - (e.ListChangedType == ListChangedType.ItemAdded ? 1 : e.ListChangedType == ListChangedType.ItemDeleted ? -1 : 0);
+                        if (图标列表框.Items.Count != 改动前项数) { 载入数列_tag为数列中对应的元素(图标列表框, 数列, 方法_返回是否中止_null不中止); return; }
                         switch (e.ListChangedType)
                         {
                             case ListChangedType.ItemAdded:
@@ -109,11 +112,13 @@ namespace mokuai_out
                     if (方法_返回是否中止_null不中止?.Invoke() ?? false) return;
                     // 清除原有的列表项
                     图标列表框.Items.Clear();
-                    // 遍历数列，将每个元素添加到 ListView 的 Items 集合中
-                    foreach (T item in 数列)
+                    // 逐个添加数列中尚未显示的元素；消息泵中数列被改动时，处理器已完整重载，到此为止
+                    while (图标列表框.Items.Count < 数列.Count)
                     {
                         Application.DoEvents();
                         if (方法_返回是否中止_null不中止?.Invoke() ?? false) return;
+                        if (图标列表框.Items.Count >= 数列.Count) break;
+                        T item = 数列[图标列表框.Items.Count];
                         ListViewItem lvi = new ListViewItem(new string[] { item.ToString() });
                         lvi.Tag = item;
                         图标列表框.Items.Add(lvi);
@@ -121,6 +126,7 @@ namespace mokuai_out
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
             }
             );

@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Threading;
@@ -19,7 +20,7 @@ public class kjbd控件绑定_测试
     }
 
     [Fact]
-    public void 同线程_行跟随数列_重新绑定与中止()
+    public void 同线程_行跟随数列_重新绑定_中止后恢复_载入出错抛出()
     {
         ListView 列表 = new ListView();
         BindingList<LBbj笔记_类别> 数列 = new BindingList<LBbj笔记_类别> { 笔记("a"), 笔记("b") };
@@ -47,10 +48,21 @@ public class kjbd控件绑定_测试
         列表.bdsj1绑定数据_注(中止的, () => true);
         中止的.Add(笔记("h"));
         跟随(列表, 第二);
+
+        bool 暂停 = false;
+        BindingList<LBbj笔记_类别> 暂停的 = new BindingList<LBbj笔记_类别> { 笔记("i") };
+        列表.bdsj1绑定数据_注(暂停的, () => 暂停);
+        暂停 = true;
+        暂停的.Add(笔记("j"));
+        暂停 = false;
+        暂停的.Insert(0, 笔记("k"));
+        跟随(列表, 暂停的);
+
+        Assert.Throws<NullReferenceException>(() => 列表.bdsj1绑定数据_注(new BindingList<LBbj笔记_类别> { 笔记("l"), null }));
     }
 
     [Fact]
-    public void 工作线程_改动在控件线程执行()
+    public void 窗体_工作线程改动在控件线程执行_载入中改动数列()
     {
         using (Form 窗体 = new Form())
         {
@@ -69,6 +81,10 @@ public class kjbd控件绑定_测试
             }
             跟随(列表, 数列);
             Assert.Equal(Thread.CurrentThread.ManagedThreadId, 回调线程);
+
+            int 次数 = 0;
+            列表.bdsj1绑定数据_注(数列, () => { if (++次数 == 2) 列表.BeginInvoke(new Action(() => 数列.Add(笔记("c")))); return false; });
+            跟随(列表, 数列);
         }
     }
 }
