@@ -14,7 +14,7 @@ namespace mokuai_out
         /// 2) 所有 UI 操作都交给 kj1控件 的安全修改执行。
         /// 3) Initial load 也会检查中止回调。
         /// </summary>
-        public static void bdsj1绑定数据_注<T>(this System.Windows.Forms.ListView 图标列表框, BindingList<T> 数列, Func<bool> 方法_返回是否中止_null不中止 = null)
+        public static void bdsj1绑定数据_注<T>(this ListView 图标列表框, BindingList<T> 数列, Func<bool> 方法_返回是否中止_null不中止 = null)
         {
             if (数列 == null)
             {
@@ -101,39 +101,32 @@ namespace mokuai_out
         /// ListView 的 Items.Add 等操作属于 UI 操作，
         /// 必须在创建该控件的线程（也就是 UI 线程）中执行，否则会抛出 InvalidOperationException异常
         /// </summary>
-        private static void 载入数列_tag为数列中对应的元素<T>(this System.Windows.Forms.ListView 图标列表框, BindingList<T> 数列, Func<bool> 方法_返回是否中止_null不中止 = null)
+        private static void 载入数列_tag为数列中对应的元素<T>(this ListView 图标列表框, BindingList<T> 数列, Func<bool> 方法_返回是否中止_null不中止 = null)
         {
             // 使用委托让 kj1控件 的安全修改执行实际操作
             kj1控件.aqxg1安全修改1阻塞主线程(图标列表框, () =>
             {
-                try
+                Application.DoEvents();
+                if (方法_返回是否中止_null不中止?.Invoke() ?? false) return;
+                // 清除原有的列表项
+                图标列表框.Items.Clear();
+                // 逐个添加数列中尚未显示的元素；消息泵中数列被改动时，处理器已完整重载，到此为止
+                while (图标列表框.Items.Count < 数列.Count)
                 {
                     Application.DoEvents();
                     if (方法_返回是否中止_null不中止?.Invoke() ?? false) return;
-                    // 清除原有的列表项
-                    图标列表框.Items.Clear();
-                    // 逐个添加数列中尚未显示的元素；消息泵中数列被改动时，处理器已完整重载，到此为止
-                    while (图标列表框.Items.Count < 数列.Count)
-                    {
-                        Application.DoEvents();
-                        if (方法_返回是否中止_null不中止?.Invoke() ?? false) return;
-                        if (图标列表框.Items.Count >= 数列.Count) break;
-                        T item = 数列[图标列表框.Items.Count];
-                        ListViewItem lvi = new ListViewItem(new string[] { item.ToString() });
-                        lvi.Tag = item;
-                        图标列表框.Items.Add(lvi);
-                    }
-                }
-                catch (Exception)
-                {
-                    throw;
+                    if (图标列表框.Items.Count >= 数列.Count) break;
+                    T item = 数列[图标列表框.Items.Count];
+                    ListViewItem lvi = new ListViewItem(new string[] { item.ToString() });
+                    lvi.Tag = item;
+                    图标列表框.Items.Add(lvi);
                 }
             }
             );
 
         }
         /// <summary>
-        /// Helper: 存储订阅信息（List、Handler），以便将来取消订阅
+        /// 存储订阅信息（List、Handler），以便将来取消订阅
         /// </summary>
         private class ListViewSubscription
         {
