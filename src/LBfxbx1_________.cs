@@ -1,8 +1,5 @@
 namespace mokuai_out
 {
-    /// <summary>
-    /// Library class: "LBfxbx1复习表项_全_类别"
-    /// </summary>
     public class LBfxbx1复习表项_全_类别  : lbfxbx0复习表项_对应数据库_类别
     {
         private string _nr2;

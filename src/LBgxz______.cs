@@ -1,8 +1,6 @@
 namespace mokuai_out
 {
     /// <summary>
-    /// Library class: "更新站_类别"
-    /// 
     /// 目前客户端里面的想要跟查看的站点
     /// </summary>
     public class LBgxz更新站_类别

@@ -1,8 +1,5 @@
 namespace mokuai_out
 {
-    /// <summary>
-    /// Library class: "LBjs0极速提取行（对应数据库）类别"
-    /// </summary>
     public class LBjs0极速提取行_对应数据库_类别
     {
         private long _id;
